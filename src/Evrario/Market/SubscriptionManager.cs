@@ -1,5 +1,3 @@
-using Evrario.Log;
-using Facebook.Unity;
 using UnityEngine;
 using Core.Utils;
 using EvrarioObjects;

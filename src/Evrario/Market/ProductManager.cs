@@ -1,0 +1,11 @@
+namespace Evrario.Market
+{
+    public class ProductManager
+    {
+        public enum PurchaseResult
+        {
+            Success,
+            Failed
+        }
+    }
+}

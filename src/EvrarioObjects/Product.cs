@@ -1,0 +1,6 @@
+namespace EvrarioObjects
+{
+    public class Product
+    {
+    }
+}
